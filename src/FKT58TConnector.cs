@@ -1,0 +1,27 @@
+using DeviceConnections;
+
+namespace T58TConnectorForm
+{
+    /// <summary>
+    /// FK T58T terminal with the ZK-style network settings.
+    /// </summary>
+    public class FKT58TConnector : DeviceConnection
+    {
+        public int Password { get; }
+        public string Ip { get; }
+        public int Port { get; }
+        public bool Enable { get; }
+        public int MachineNumber { get; }
+
+        public FKT58TConnector(string idDevice, string name, string location, int password, string ip, int port, bool enable, int machineNumber,
+                               bool timeDevice, bool accessDevice, bool deleteMovimentsAfterImport, bool isIntegrated, bool needCardConversion, bool needSentTwoCards, int numberToAddTwoCards)
+            : base(idDevice, name, location, timeDevice, accessDevice, deleteMovimentsAfterImport, isIntegrated, needCardConversion, needSentTwoCards, numberToAddTwoCards)
+        {
+            Password = password;
+            Ip = ip;
+            Port = port;
+            Enable = enable;
+            MachineNumber = machineNumber;
+        }
+    }
+}

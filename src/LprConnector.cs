@@ -1,0 +1,29 @@
+using DeviceConnections;
+
+namespace LprConnector
+{
+    /// <summary>
+    /// Licence plate recognition camera with its own login and password.
+    /// </summary>
+    public class LprConnector : DeviceConnection
+    {
+        public string Ip { get; }
+        public int Port { get; }
+        public bool Enable { get; }
+        public string CommunicationLogin { get; }
+        public string CommunicationPassword { get; }
+        public bool IsLpr { get; }
+
+        public LprConnector(string idDevice, string name, string location, string ip, int port, bool enable, string communicationLogin, string communicationPassword,
+                            bool timeDevice, bool accessDevice, bool deleteMovimentsAfterImport, bool isIntegrated, bool needCardConversion, bool needSentTwoCards, int numberToAddTwoCards, bool isLpr)
+            : base(idDevice, name, location, timeDevice, accessDevice, deleteMovimentsAfterImport, isIntegrated, needCardConversion, needSentTwoCards, numberToAddTwoCards)
+        {
+            Ip = ip;
+            Port = port;
+            Enable = enable;
+            CommunicationLogin = communicationLogin;
+            CommunicationPassword = communicationPassword;
+            IsLpr = isLpr;
+        }
+    }
+}
