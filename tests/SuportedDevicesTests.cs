@@ -5,8 +5,9 @@ using Xunit;
 namespace DeviceConnections.Tests
 {
     /// <summary>
-    /// One test a job: each factory method of the job is called once with a different value for
-    /// every argument, and each value is looked for in its own property of the returned connector.
+    /// One test a terminal family: each of its factory methods is called once with a different
+    /// value for every argument, and each value is looked for in its own property of the returned
+    /// connector.
     /// </summary>
     public class SuportedDevicesTests
     {
